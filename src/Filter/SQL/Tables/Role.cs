@@ -1,0 +1,50 @@
+#nullable disable
+using System;
+
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+	/// <summary>
+	/// Role row with soft delete. A role not yet deleted still has a DeletedDate, which prints as
+	/// year 0001 instead of empty, and a DeletedBy of "0".
+	/// </summary>
+	public class Role
+	{
+		public int RoleID { get; set; }
+		public string Name { get; set; }
+		public string Description { get; set; }
+		public bool IsPredefined { get; set; }
+		/// <summary>
+		/// Both CreatedByUserId and CreatedBy exist as separate ints; each one is reached only by
+		/// its own exact name.
+		/// </summary>
+		public int CreatedByUserId { get; set; }
+		public int UpdatedSessionID { get; set; }
+		public DateTime CreatedDate { get; set; }
+		public int CreatedBy { get; set; }
+		public DateTime UpdatedDate { get; set; }
+		public int UpdatedBy { get; set; }
+		public DateTime DeletedDate { get; set; }
+		public int DeletedBy { get; set; }
+		public bool IsDeleted { get; set; }
+		public string GetValue(string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "RoleID":                                 		return Convert.ToString(RoleID);
+				case "Name":                                   		return Convert.ToString(Name);
+				case "Description":                            		return Convert.ToString(Description);
+				case "IsPredefined":                           		return Convert.ToString(IsPredefined);
+				case "CreatedByUserId":                        		return Convert.ToString(CreatedByUserId);
+				case "UpdatedSessionID":                       		return Convert.ToString(UpdatedSessionID);
+				case "CreatedDate":                            		return Convert.ToString(CreatedDate);
+				case "CreatedBy":                              		return Convert.ToString(CreatedBy);
+				case "UpdatedDate":                            		return Convert.ToString(UpdatedDate);
+				case "UpdatedBy":                              		return Convert.ToString(UpdatedBy);
+				case "DeletedDate":                            		return Convert.ToString(DeletedDate);
+				case "DeletedBy":                              		return Convert.ToString(DeletedBy);
+				case "IsDeleted":                              		return Convert.ToString(IsDeleted);
+			 }
+			 return null;
+		}
+	}
+}

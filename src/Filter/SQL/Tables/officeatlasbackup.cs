@@ -1,0 +1,55 @@
+using System;
+
+namespace jalneLin.Filing.CommonLayer.Data.Filter.SQL.Tables
+{
+    /// <summary>
+    /// Business object "OfficeatlasBackup" manages the fields and operations for the OfficeatlasBackup records.
+    /// </summary>
+    public class OfficeatlasBackup    
+    {
+		/// <summary>
+		/// Same fields as Officeatlas except OfficeSeqNumber, so copying from one type to the other
+		/// must leave that field out.
+		/// </summary>
+		public int OfficeID {get; set;}
+		public string Mailbox {get; set;}
+		public string TransmitterID {get; set;}
+		public string MasterEFIN {get; set;}
+		public string EFIN {get; set;}
+		public string District {get; set;}
+		public string Region {get; set;}
+		public string MasterMBX {get; set;}
+		public string PTIN {get; set;}
+		public string LASBankCode {get; set;}
+		public string XMTUse {get; set;}
+		public Boolean NTSUpdate {get; set;}
+		public string QMSBankCode {get; set;}
+
+        #region helper methods
+        /// <summary>
+        /// Returns the named field as text, or null for an unknown name, including
+        /// "OfficeSeqNumber".
+        /// </summary>
+        public string GetValue(string fieldName)
+        {
+            switch (fieldName)
+            {
+				case "OfficeID" : return Convert.ToString(OfficeID);
+				case "Mailbox" : return Convert.ToString(Mailbox);
+				case "TransmitterID" : return Convert.ToString(TransmitterID);
+				case "MasterEFIN" : return Convert.ToString(MasterEFIN);
+				case "EFIN" : return Convert.ToString(EFIN);
+				case "District" : return Convert.ToString(District);
+				case "Region" : return Convert.ToString(Region);
+				case "MasterMBX" : return Convert.ToString(MasterMBX);
+				case "PTIN" : return Convert.ToString(PTIN);
+				case "LASBankCode" : return Convert.ToString(LASBankCode);
+				case "XMTUse" : return Convert.ToString(XMTUse);
+				case "NTSUpdate" : return Convert.ToString(NTSUpdate);
+				case "QMSBankCode" : return Convert.ToString(QMSBankCode);
+            }
+            return null;
+        }
+        #endregion
+    }
+}
