@@ -86,6 +86,14 @@ public class TaxReturnTests
     }
 
     [Fact]
+    public void W2_WagesAndWithholdingComeFromBoxes1And2()
+    {
+        var w2 = new FederalIndividual.W2 { Field01 = "52000", Field02 = "4100", Field07 = "300" };
+
+        Assert.Equal((52000f, 4100f), (w2.FederalWages, w2.FederalWithholding));
+    }
+
+    [Fact]
     public void FederalAGI_StripsThousandsSeparators()
     {
         Assert.Equal(52300, new FederalIndividual.Form1040 { Field11 = "52,300" }.FederalAGI);

@@ -203,7 +203,7 @@ namespace jalneLin.Filing.CommonLayer.Data.API.Taxes {
             public string? Field20B { get; set; }
             public string? Field20C { get; set; }
             /// <summary>
-            /// Read-only view of Field07. When Field07 is null, empty or not parseable, the value
+            /// Read-only view of Field01 (box 1). When Field01 is null, empty or not parseable, the value
             /// is 0, so a bad value looks the same as zero wages. Parsing follows the current
             /// culture, so "1,234.50" may parse as 1234.5 or fail depending on locale.
             /// </summary>
@@ -212,20 +212,20 @@ namespace jalneLin.Filing.CommonLayer.Data.API.Taxes {
                     float result = 0;
                     // TryParse sets result to 0 on failure, so the explicit return 0 below gives
                     // the same value.
-                    if (float.TryParse(Field07, out result)) {
+                    if (float.TryParse(Field01, out result)) {
                         return result;
                     }
                     return 0;
                 }
             }
             /// <summary>
-            /// Read-only view of Field01, with the same rules as FederalWages: unparseable or
+            /// Read-only view of Field02 (box 2), with the same rules as FederalWages: unparseable or
             /// missing text gives 0.
             /// </summary>
             public float FederalWithholding {
                 get {
                     float result = 0;
-                    if (float.TryParse(Field01, out result)) {
+                    if (float.TryParse(Field02, out result)) {
                         return result;
                     }
                     return 0;
