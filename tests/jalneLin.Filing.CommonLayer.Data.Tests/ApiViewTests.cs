@@ -11,6 +11,9 @@ public class ApiViewTests
     public void User_CopiesFieldsAndCountsLists()
     {
         var user = new Records.Admin.User { Soid = "U1", CreatedBy = "admin", UserName = "ana", MustChangePassword = true };
+        user.Password = "salt:hash";
+        user.MFACode = "123456";
+        user.VerificationToken = "token";
         user.RoleList.AddRange(new[] { "Admin", "Preparer" });
         user.Scopes.Add("read");
 
@@ -18,6 +21,7 @@ public class ApiViewTests
 
         Assert.Equal(("U1", "admin", "ana", true), (view.Soid, view.CreatedBy, view.UserName, view.MustChangePassword));
         Assert.Equal((2, 1, 0), (view.RoleListCount, view.ScopesCount, view.OldPasswordsCount));
+        Assert.Equal((null, null, null), (view.Password, view.MFACode, view.VerificationToken));
     }
 
     [Fact]

@@ -37,8 +37,8 @@ namespace jalneLin.Filing.CommonLayer.Data.API.Admin
         }
 
         /// <summary>
-        /// A null user throws NullReferenceException on the first access. Password and MFA values
-        /// are copied as they are.
+        /// A null user throws NullReferenceException on the first access. Password, MFA code and
+        /// verification token are not copied.
         /// </summary>
         public User(jalneLin.Filing.CommonLayer.Data.Model.Admin.User user)
         {
@@ -53,13 +53,13 @@ namespace jalneLin.Filing.CommonLayer.Data.API.Admin
             FullName = user.FullName;
             EmailAddress = user.EmailAddress;
 
-            VerificationToken = user.VerificationToken;
+            VerificationToken = null;
             Verified = user.Verified;
 
             UserName = user.UserName;
 
-            Password = user.Password;
-            MFACode = user.MFACode;
+            Password = null;
+            MFACode = null;
             MFACodeTimestamp = user.MFACodeTimestamp;
 
             RoleNames = user.RoleNames;
