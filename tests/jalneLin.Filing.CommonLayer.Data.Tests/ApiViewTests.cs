@@ -105,6 +105,7 @@ public class ApiViewTests
         Assert.False(new Api.Taxes.TaxFormListItem(new Records.Taxes.TaxForm()).Highlighted);
 
         Assert.True(new Api.Taxes.TaxFormListItem(form, "T-200").Highlighted);
+        Assert.False(new Api.Taxes.TaxFormListItem(form, "T-2").Highlighted);
         var other = new Api.Taxes.TaxFormListItem(form, "T-300");
         Assert.False(other.Highlighted);
         Assert.Equal("T-100|T-200", other.Tickets);

@@ -34,10 +34,9 @@ namespace jalneLin.Filing.CommonLayer.Data.Model.Taxes
         }
 
         /// <summary>
-        /// Tells whether any stored ticket contains the given text. This is a substring test, not
-        /// an equality test: with a stored ticket "ABC", asking for "B" returns true. Null entries
-        /// in the list are skipped. Passing a null ticket makes string.Contains throw an
-        /// ArgumentNullException.
+        /// Tells whether any stored ticket equals the given text. This is an exact, ordinal
+        /// equality test: with a stored ticket "ABC", asking for "B" returns false. Null entries
+        /// in the list are skipped. Passing a null ticket returns false.
         /// </summary>
         public bool HasTicket(string ticket)
         {
@@ -48,7 +47,7 @@ namespace jalneLin.Filing.CommonLayer.Data.Model.Taxes
             {
                 foreach (var item in Tickets)
                 {
-                    if (item != null && item.Contains(ticket)) return true;
+                    if (item != null && string.Equals(item, ticket, StringComparison.Ordinal)) return true;
                 }
             }
             return false;
