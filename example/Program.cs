@@ -13,8 +13,7 @@ var user = new Records.Admin.User { Soid = "U1", UserName = "ana", CreatedBy = "
 user.RoleList.Add("Preparer");
 Print(user.Update("admin", "A1", Records.Admin.User.FIELD_FIRSTNAME, "Ana"));
 Print(user.Update("admin", "A1", Records.Admin.User.FIELD_PASSWORD, "s3cret!"));
-// An unchanged password's result carries the text as given, so only its flag is printed.
-Console.WriteLine($"same password again: changed={user.Update("admin", "A1", Records.Admin.User.FIELD_PASSWORD, "s3cret!").Changed}");
+Print(user.Update("admin", "A1", Records.Admin.User.FIELD_PASSWORD, "s3cret!"));
 Console.WriteLine(user.ToCardString());
 
 var individual = new Records.Taxes.Individual { Soid = "I1", Status = "Open", Urgency = 2 };

@@ -70,8 +70,10 @@ public class ModelTests
         Assert.Equal(user.Password, first.Data);
 
         string stored = user.Password;
-        Assert.False(user.Update("admin", "A1", ModelUser.FIELD_PASSWORD, "s3cret!").Changed);
+        var same = user.Update("admin", "A1", ModelUser.FIELD_PASSWORD, "s3cret!");
+        Assert.False(same.Changed);
         Assert.Equal(stored, user.Password);
+        Assert.Equal((stored, stored), (same.Data, same.Display));
 
         Assert.True(user.Update("admin", "A1", ModelUser.FIELD_PASSWORD, "other").Changed);
         Assert.NotEqual(stored, user.Password);

@@ -162,8 +162,8 @@ namespace jalneLin.Filing.CommonLayer.Data.Model.Admin
                         UserName = _data;
                         break;
                     // The incoming text is wrapped in Password and compared with the stored value
-                    // through Match. Password, the result's Data and its Display are replaced with
-                    // pass.Value only when Match reports a difference.
+                    // through Match. Password is replaced with pass.Value only when Match reports a
+                    // difference; the result's Data and Display carry the stored hash either way.
                     case FIELD_PASSWORD:
                         // The original argument is used here instead of _data. The two are the
                         // same at this point because _data was just set from data.
@@ -174,6 +174,11 @@ namespace jalneLin.Filing.CommonLayer.Data.Model.Admin
                             Password = pass.Value;
                             _data = pass.Value;
                             _display = pass.Value;
+                        }
+                        else
+                        {
+                            _data = Password;
+                            _display = Password;
                         }
                         break;
                     case FIELD_MFACODE:
